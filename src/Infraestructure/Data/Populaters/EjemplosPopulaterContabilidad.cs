@@ -19,21 +19,26 @@ namespace Ralrolio.Evolution.Infraestructure.Data.Populaters
     public class EjemplosPopulaterContabilidad : IPopulater
     {
         /// <summary>
-        /// This field is shared by the client and account seeders and is never assigned in the
-        /// shown code. If it is not set before CreateClientes*, CreateCuentasContables* or the
-        /// account copies run, those entities get a null Empresa. CreateEmpresas returns a company
-        /// but does not store it here. CreateEmpresasMasivo's local variable of the same name
-        /// shadows this field.
+        /// This field is shared by the client and account seeders. Populate stores here the company
+        /// that CreateEmpresas returns before CreateClientes and CreateCuentasContables run. The
+        /// *Masivo seeders are not called, and CreateEmpresasMasivo's local variable of the same
+        /// name shadows this field.
         /// </summary>
         private static Empresa empresa;
 
         /// <summary>
-        /// This is deliberately empty, so running this populater writes nothing. Any of the private
-        /// seeders below must be called from here, and in dependency order: companies first, then
-        /// the entities that point at a company.
+        /// Runs the private seeders of the small sample sets in dependency order: companies first,
+        /// then the entities that point at a company.
         /// </summary>
         public void Populate<TContext>(TContext context) where TContext : DbContext
         {
+            empresa = CreateEmpresas(context);
+            CreateClientes(context);
+            CreateCuentasContables(context);
+            CreateConceptosApuntesContables(context, empresa);
+            CreateReferenciasApuntesContable(context, empresa);
+            CreateTiposDiario(context, empresa);
+            CreateCentrosCoste(context, empresa);
         }
 
         /// <summary>
