@@ -112,10 +112,9 @@ namespace Ralrolio.Evolution.Infraestructure.Data.Populaters
 
             for (var i = 1; i <= 2000; i++)
             {
-                // Looks up by primary key, so the source account changes with i: iteration i
-                // copies the chart-of-accounts row whose Id equals i. Where no such row exists,
-                // FirstOrDefault yields null and that null is passed to the factory.
-                origen = context.Set<CuentaContable>().Where(c => c.Id == i).ToList().FirstOrDefault();
+                // Each iteration copies the same fixed rows as CreateCuentasContables, starting
+                // with row 265.
+                origen = context.Set<CuentaContable>().Where(c => c.Id == 265).ToList().FirstOrDefault();
                 newCuenta1 = CuentaContableFactory.CreateCuentaContable(origen, empresa, false);
 
                 origen = context.Set<CuentaContable>().Where(c => c.Id == 266).ToList().FirstOrDefault();
@@ -163,8 +162,7 @@ namespace Ralrolio.Evolution.Infraestructure.Data.Populaters
                 // The ten copies are upserted in one call keyed on Subcuenta. The unsuffixed
                 // copies (1-3, 5, 6, 8, 9) keep the same Subcuenta on every iteration, so each
                 // later iteration matches the row written by the earlier one instead of adding a
-                // new one. Only the three suffixed copies and the Id == i copy can produce new
-                // rows.
+                // new one. Only the three suffixed copies can produce new rows.
                 context.Set<CuentaContableEmpresa>().
                     AddOrUpdate(x => x.Subcuenta,
                     newCuenta1,
