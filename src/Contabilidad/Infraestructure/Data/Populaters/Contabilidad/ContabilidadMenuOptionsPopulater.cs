@@ -36,23 +36,23 @@ namespace Ralrolio.Evolution.Contabilidad.Infraestructure.Data.Populaters.Contab
             menus.Add(empresas);
             FillMenuOptionsContaEmpresas(ref menus, empresas);
 
-            // The variable empresas is reused for unrelated submenus; each reassignment happens
-            // only after the previous submenu and its actions are already in the list.
-            empresas = new MenuOption { Name = "MtoTablas", Type = TypeMenuOption.Submenu, Father = contabilidad };
-            menus.Add(empresas);
-            FillMenuOptionsContaMtoTablas(ref menus, empresas);
+            // Each further submenu is added only after the previous submenu and its actions are
+            // already in the list.
+            var mtoTablas = new MenuOption { Name = "MtoTablas", Type = TypeMenuOption.Submenu, Father = contabilidad };
+            menus.Add(mtoTablas);
+            FillMenuOptionsContaMtoTablas(ref menus, mtoTablas);
 
             // Unlike the first two submenus, this one also sets Action, naming it after the
             // submenu itself.
-            empresas = new MenuOption
+            var asientos = new MenuOption
             {
                 Name = "Asientos",
                 Action = "Asientos",
                 Type = TypeMenuOption.Submenu,
                 Father = contabilidad
             };
-            menus.Add(empresas);
-            FillMenuOptionsContaAsientos(ref menus, empresas);
+            menus.Add(asientos);
+            FillMenuOptionsContaAsientos(ref menus, asientos);
 
             var listados = new MenuOption { Name = "Listados", Action = "Listados", Type = TypeMenuOption.Submenu, Father = contabilidad };
             menus.Add(listados);
@@ -62,15 +62,15 @@ namespace Ralrolio.Evolution.Contabilidad.Infraestructure.Data.Populaters.Contab
             menus.Add(modelos);
             FillMenuOptionsContaModelos(ref menus, modelos);
 
-            empresas = new MenuOption
+            var maestros = new MenuOption
             {
                 Name = "Maestros",
                 Action = "Maestros",
                 Type = TypeMenuOption.Submenu,
                 Father = contabilidad
             };
-            menus.Add(empresas);
-            FillMenuOptionsContaMaestros(ref menus, empresas);
+            menus.Add(maestros);
+            FillMenuOptionsContaMaestros(ref menus, maestros);
 
             // Replaces the caller's reference with the new list, whose existing entries come first
             // and the accounting tree last.
