@@ -59,8 +59,8 @@ namespace Ralrolio.Evolution.Infraestructure.Data.Populaters
                 // The NIF is built by concatenation, not padding, so its length grows with i. For
                 // example, i = 5 gives "A28015" and i = 2000 gives "A28012000".
                 newCliente.NifCif = "A2801" + i;
-                newCliente.Nombre = string.Format("{0}{1}", "Nombre Cliente ", i.ToString());
-                newCliente.NombreComercial = string.Format("{0}{1}", "Nombre Comercial Cliente ", i.ToString());
+                newCliente.Nombre = string.Format("Nombre Cliente {0}", i);
+                newCliente.NombreComercial = string.Format("Nombre Comercial Cliente {0}", i);
 
                 var domicilio1 = DomicilioTerceroFactory.CreateDomicilioTercero();
                 domicilio1.CodigoPostal = "28001";
@@ -232,10 +232,10 @@ namespace Ralrolio.Evolution.Infraestructure.Data.Populaters
                 // This local hides the static field, so the 2000 bulk companies are never the ones
                 // the other seeders attach to.
                 var empresa = EmpresaFactory.CreateEmpresa()
-                .WithName(string.Format("{0}{1}", "Nombre Empresa ", i.ToString()))
-                .WithRazonSocial(string.Format("{0}{1}", "Razón social ", i.ToString()))
+                .WithName(string.Format("Nombre Empresa {0}", i))
+                .WithRazonSocial(string.Format("Razón social {0}", i))
                 .WithCodigo(i.ToString())
-                .WithCifNif(string.Format("{0}{1}", "NIF-CIF ", i.ToString()));
+                .WithCifNif(string.Format("NIF-CIF {0}", i));
 
                 // Matching on Codigo makes reruns update companies "1" to "2000" in place instead
                 // of duplicating them.
@@ -282,7 +282,7 @@ namespace Ralrolio.Evolution.Infraestructure.Data.Populaters
             for (var i = 1; i <= 2000; i++)
             {
                 var concepto = ConceptoApunteContableFactory.CreateConceptoApunteContable()
-                    .WithCodigo(i.ToString()).WithDescription(string.Format("{0}{1}", "Concepto apunte contable ", i.ToString())).WithCompany(empresa);
+                    .WithCodigo(i.ToString()).WithDescription(string.Format("Concepto apunte contable {0}", i)).WithCompany(empresa);
 
                 // Matching on Codigo only means that a concept with the same code is updated even
                 // when it belongs to another company.
@@ -319,7 +319,7 @@ namespace Ralrolio.Evolution.Infraestructure.Data.Populaters
             for (var i = 1; i <= 2000; i++)
             {
                 var referencia = ReferenciaApunteContableFactory.CreateReferenciaApunteContable()
-                    .WithCodigo(i.ToString()).WithDescription(string.Format("{0}{1}", "Referencia apunte contable ", i.ToString())).WithCompany(empresa);
+                    .WithCodigo(i.ToString()).WithDescription(string.Format("Referencia apunte contable {0}", i)).WithCompany(empresa);
 
                 context.Set<ReferenciaApunteContable>().AddOrUpdate(x => x.Codigo, referencia);
             }
@@ -357,7 +357,7 @@ namespace Ralrolio.Evolution.Infraestructure.Data.Populaters
             for (var i = 1; i <= 2000; i++)
             {
                 var tipoDiario = TipoDiarioFactory.CreateTipoDiario()
-                    .WithCodigo(i.ToString()).WithDescription(string.Format("{0}{1}", "Tipo de diario ", i.ToString())).WithCompany(empresa);
+                    .WithCodigo(i.ToString()).WithDescription(string.Format("Tipo de diario {0}", i)).WithCompany(empresa);
 
                 context.Set<TipoDiario>().AddOrUpdate(x => x.Codigo, tipoDiario);
             }
@@ -402,7 +402,7 @@ namespace Ralrolio.Evolution.Infraestructure.Data.Populaters
             for (var i = 1; i <= 2000; i++)
             {
                 var centroCoste = CentroDeCosteFactory.CreateCentroDeCoste()
-                    .WithCodigo(i.ToString()).WithDescription(string.Format("{0}{1}", "Centro de coste ", i.ToString())).WithCompany(empresa);
+                    .WithCodigo(i.ToString()).WithDescription(string.Format("Centro de coste {0}", i)).WithCompany(empresa);
 
                 context.Set<CentroDeCoste>().AddOrUpdate(x => x.Codigo, centroCoste);
             }
